@@ -25,8 +25,8 @@ namespace Edge.Extensions {
             for (int t = 3; t <= sqrt; t += 2) {
                 if (i % t == 0) return false;
             }
-            // The value 1 passes the loop and is excluded here.
-            return i != 1;
+            // Values below 2, 1 and the negative odd numbers, pass the loop and are excluded here.
+            return i > 1;
         }
 
         public static int Squared(this int i)

@@ -147,7 +147,7 @@ namespace Edge.Utilities.Tests
             List<string> suffixList = new List<string>();
                 // Any one suffix is enough: only "!" matches the end, while "hello" and "World" do
                 // not.
-                CollectionExtensions.AddRange<string>(suffixList, new string[] {"hello", "!", "World" });
+                LinqExtensions.AddRange<string>(suffixList, new string[] {"hello", "!", "World" });
             bool expected = true; 
             bool actual;
             actual = text.EndsWithAny(suffixList);
