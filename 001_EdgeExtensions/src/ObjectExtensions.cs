@@ -31,8 +31,8 @@ namespace Edge.Extensions {
         /// fitting type on target, but those named in ignoreProperties.
         /// </summary>
         public static void CopyPropertiesFrom(this object target, object source, string[] ignoreProperties) {
-            foreach (PropertyInfo sourceProperty in source.GetType().GetProperties()) {
-                if (!sourceProperty.CanRead || sourceProperty.GetIndexParameters().Length > 0 || ignoreProperties.Contains(sourceProperty.Name)) continue;
+            foreach (PropertyInfo sourceProperty in ReadableProperties(source)) {
+                if (ignoreProperties.Contains(sourceProperty.Name)) continue;
                 PropertyInfo targetProperty = target.GetType().GetProperty(sourceProperty.Name);
                 if (targetProperty != null && targetProperty.CanWrite && targetProperty.PropertyType.IsAssignableFrom(sourceProperty.PropertyType)) {
                     targetProperty.SetValue(target, sourceProperty.GetValue(source, null), null);
@@ -59,9 +59,14 @@ namespace Edge.Extensions {
         /// Each readable property as "Name: value", the properties parted by delimiter.
         /// </summary>
         public static string ToPropertiesString(this object source, string delimiter) {
-            return string.Join(delimiter, source.GetType().GetProperties()
-                .Where(property => property.CanRead && property.GetIndexParameters().Length == 0)
-                .Select(property => property.Name + ": " + property.GetValue(source, null)));
+            return string.Join(delimiter, ReadableProperties(source).Select(property => property.Name + ": " + property.GetValue(source, null)));
+        }
+
+        /// <summary>
+        /// The public properties of source that can be read without an index.
+        /// </summary>
+        private static IEnumerable<PropertyInfo> ReadableProperties(object source) {
+            return source.GetType().GetProperties().Where(property => property.CanRead && property.GetIndexParameters().Length == 0);
         }
 
         /// <summary>
