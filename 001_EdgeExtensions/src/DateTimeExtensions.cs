@@ -35,10 +35,11 @@ namespace Edge.Extensions {
         }
 
         /// <summary>
-        /// Whole years since birthDate, counted as days rounded and divided by 365.
+        /// Whole years since birthDate: the year counts from the birthday on.
         /// </summary>
         public static int Age(this DateTime birthDate) {
-            return Convert.ToInt32(DateTime.Now.Subtract(birthDate).TotalDays) / 365;
+            int age = DateTime.Today.Year - birthDate.Year;
+            return birthDate.Date > DateTime.Today.AddYears(-age) ? age - 1 : age;
         }
 
         public static DaysSelector Days(int days) {

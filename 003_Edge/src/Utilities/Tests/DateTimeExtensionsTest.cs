@@ -129,12 +129,12 @@ namespace Edge.Utilities.Tests
         public void ToAgeTest()
         {
             DateTime birthDate = DateTime.Parse("12/31/1971"); 
-            // Expected age is total days divided by 365 using integer division, ignoring leap
-            // days, so the method has to use the same rule; Convert.ToInt32 rounds the days before
-            // dividing.
-            int expected = Convert.ToInt32(DateTime.Now.Subtract(DateTime.Parse("12/31/1971")).TotalDays) / 365; 
+            // Whole years: the year of the December 31 birthday counts only from that day on.
+            int expected = DateTime.Today.Year - 1972 + (DateTime.Today.Month == 12 && DateTime.Today.Day == 31 ? 1 : 0); 
             int actual = birthDate.Age();
             Assert.AreEqual(expected, actual);
+            // The day before the fortieth birthday, the leap days since birth don't make it 40.
+            Assert.AreEqual(39, DateTime.Today.AddYears(-40).AddDays(1).Age());
         }
     }
 }
