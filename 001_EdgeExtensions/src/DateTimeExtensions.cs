@@ -38,8 +38,9 @@ namespace Edge.Extensions {
         /// Whole years since birthDate: the year counts from the birthday on.
         /// </summary>
         public static int Age(this DateTime birthDate) {
-            int age = DateTime.Today.Year - birthDate.Year;
-            return birthDate.Date > DateTime.Today.AddYears(-age) ? age - 1 : age;
+            DateTime today = DateTime.Today;
+            int age = today.Year - birthDate.Year;
+            return birthDate.Date > today.AddYears(-age) ? age - 1 : age;
         }
 
         public static DaysSelector Days(int days) {
